@@ -11,7 +11,6 @@ namespace FD
 	{
 		//Initialization
 		
-        private IContainer components = null;
 		System.Windows.Forms.Timer display_update_timer = new System.Windows.Forms.Timer();
         System.Windows.Forms.Timer ramp_test_timer = new System.Windows.Forms.Timer();
         System.Windows.Forms.Timer cycle_test_timer = new System.Windows.Forms.Timer();
