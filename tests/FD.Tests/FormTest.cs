@@ -52,6 +52,7 @@ namespace FD.Tests
             for (Control child = button, parent = button.Parent; parent != null; child = parent, parent = parent.Parent)
                 if (parent is TabControl)
                     ((TabControl)parent).SelectedTab = (TabPage)child;
+            Application.DoEvents();
             button.PerformClick();
         }
 
