@@ -425,6 +425,8 @@ namespace FD
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
         private void InitializeComponent()
         {
             this.grpControlAccess = new System.Windows.Forms.GroupBox();
@@ -695,7 +697,6 @@ namespace FD
             // 
             this.label1.Location = new System.Drawing.Point(10, 60);
             this.label1.Size = new System.Drawing.Size(370, 35);
-            this.label1.Text = "";
             // 
             // grpI2C
             // 
@@ -1869,7 +1870,6 @@ namespace FD
             // 
             this.lbl_RampTime1.Location = new System.Drawing.Point(300, 14);
             this.lbl_RampTime1.Size = new System.Drawing.Size(50, 20);
-            this.lbl_RampTime1.Text = "";
             // 
             // label6
             // 
@@ -1881,7 +1881,6 @@ namespace FD
             // 
             this.lbl_RampTime2.Location = new System.Drawing.Point(430, 14);
             this.lbl_RampTime2.Size = new System.Drawing.Size(50, 20);
-            this.lbl_RampTime2.Text = "";
             // 
             // label8
             // 
@@ -2003,7 +2002,6 @@ namespace FD
             // 
             this.lblLoading.Location = new System.Drawing.Point(700, 9);
             this.lblLoading.Size = new System.Drawing.Size(300, 40);
-            this.lblLoading.Text = "";
             // 
             // dgvData
             // 
@@ -2691,5 +2689,7 @@ namespace FD
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.ResumeLayout(false);
         }
+
+        #endregion
     }
 }
