@@ -12,11 +12,6 @@ namespace FD.Tests
             WriteReg(0x21, 0xAA);
         }
 
-        private Timer Timer(string name)
-        {
-            return Get<Timer>(name);
-        }
-
         private void Ramp(int low, int high, string resolution, string mapping, string button)
         {
             Set("nudLowCode", low);
@@ -56,7 +51,7 @@ namespace FD.Tests
             for (int i = 0; i < startup.GetLength(0); i++)
                 Assert.Equal(startup[i, 1], Reg(startup[i, 0]));
             Assert.Equal(new[] { 0, 1 }, Observe(0x21, 2));
-            Assert.True(PumpUntil(() => !Timer("ramp_test_timer").Enabled));
+            Assert.True(PumpUntil(() => !Get<Timer>("ramp_test_timer").Enabled));
             Assert.Equal(new byte[] { 7, 1 }, new[] { Reg(0x20), Reg(0x21) });
         }
 
@@ -67,7 +62,7 @@ namespace FD.Tests
             Ramp(0, 16, "11 bit", "Exponential", "btnRampUp");
             Assert.Equal(new[] { 0, 1, 0, 1 }, Observe(0x21, 4));
             Click("btnStop");
-            Assert.False(Timer("ramp_test_timer").Enabled);
+            Assert.False(Get<Timer>("ramp_test_timer").Enabled);
             AssertNoLaterWrite();
         }
 
@@ -76,7 +71,7 @@ namespace FD.Tests
         {
             Ramp(0, 16, "8 bit", "Linear", "btnRampUp");
             Assert.Equal(0x0D, Reg(0x16));
-            Assert.True(PumpUntil(() => !Timer("ramp_test_timer").Enabled));
+            Assert.True(PumpUntil(() => !Get<Timer>("ramp_test_timer").Enabled));
             Assert.Equal(new byte[] { 0, 1 }, new[] { Reg(0x20), Reg(0x21) });
         }
 
@@ -84,11 +79,11 @@ namespace FD.Tests
         public void RampDownThenCodeStepAlternatesUntilStop()
         {
             Ramp(0, 16, "11 bit", "Exponential", "btnRampDown");
-            Assert.True(PumpUntil(() => !Timer("ramp_test_timer").Enabled));
+            Assert.True(PumpUntil(() => !Get<Timer>("ramp_test_timer").Enabled));
             Assert.Equal(new byte[] { 1, 0 }, new[] { Reg(0x20), Reg(0x21) });
             Click("btnCodeStep");
             Assert.Equal(new[] { 0, 2 }, Observe(0x21, 2));
-            Assert.True(PumpUntil(() => !Timer("ramp_test_timer").Enabled));
+            Assert.True(PumpUntil(() => !Get<Timer>("ramp_test_timer").Enabled));
             Check("ckRepeat", true);
             Click("btnCodeStep");
             Assert.Equal(new[] { 0, 2, 0, 2 }, Observe(0x21, 4));
@@ -126,7 +121,7 @@ namespace FD.Tests
             Assert.Equal(new[] { 0xAA, 0x0B, 0x04, 0x0B }, Observe(0x21, 4));
             WriteReg(0x01, 0);
             Click("btnStopCycle");
-            Assert.False(Timer("cycle_test_timer").Enabled);
+            Assert.False(Get<Timer>("cycle_test_timer").Enabled);
             Assert.Equal(0x01, Reg(0x01));
             AssertNoLaterWrite();
             Cycle("Linear", "1049 ms", "4194 ms");
