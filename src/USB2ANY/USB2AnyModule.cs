@@ -80,7 +80,7 @@ namespace USB2ANY
         private static extern unsafe int u2aFirmwareVersion_Read(int handle, byte* Data, int nBytes);
 
         [DllImport("USB2ANY.DLL")]
-        private static extern unsafe char* u2aGetStatusText(int code, byte* buffer, int nBytes);
+        private static extern unsafe sbyte* u2aGetStatusText(int code, byte* buffer, int nBytes);
 
 
         [DllImport("USB2ANY.DLL")]
@@ -214,15 +214,14 @@ namespace USB2ANY
                         if (res >= 0)
                         {
                             // The first four of the five bytes read form the version text; for
-                            // bytes 1, 2, 3, 4 the text is "1.2,3.4", with a comma between the
-                            // second and third parts as written.
-                            _version = string.Format("{0}.{1},{2}.{3}", data[0], data[1], data[2], data[3]);
+                            // bytes 1, 2, 3, 4 the text is "1.2.3.4".
+                            _version = string.Format("{0}.{1}.{2}.{3}", data[0], data[1], data[2], data[3]);
                         }
                         else
                         {
                             GetErrorText(res);
-                            // The handle stays set here, so the adapter is still open and Close()
-                            // is still needed even though Open() reports failure.
+                            // The adapter is closed again, since callers seeing failure do not close it.
+                            Close();
                             return false;
                         }
                         return true;
@@ -267,7 +266,7 @@ namespace USB2ANY
             {
                 // The native call is given no buffer, so the text is read from the returned
                 // pointer.
-                char* error = u2aGetStatusText(code, null, 0);
+                sbyte* error = u2aGetStatusText(code, null, 0);
                 _error = new string(error);
                 Console.WriteLine(_error);
             }
@@ -279,9 +278,7 @@ namespace USB2ANY
             // Starting res at _handle means an unopened module reaches GetErrorText with 0 and
             // reports "Invalid Handle".
             int res = _handle;
-            // The handle must be greater than 1 here, unlike the greater-than-0 test in the other
-            // methods.
-            if (_handle > 1)
+            if (_handle > 0)
             {
                 // The 3.3 V rail is switched on and the 5 V rail off before I2C is configured; if
                 // the power call fails, I2C is left unchanged.

@@ -14,7 +14,7 @@ static unsigned char memory[65536];
 static unsigned char packet[65536];
 static int packet_len;
 static char last_call[512];
-static unsigned short status_text[64];
+static char status_text[64];
 
 static void log_call(const char *fmt, ...)
 {
@@ -149,15 +149,10 @@ int u2aFirmwareVersion_Read(int handle, unsigned char *data, int n)
     return 0;
 }
 
-unsigned short *u2aGetStatusText(int code, unsigned char *buffer, int n)
+char *u2aGetStatusText(int code, unsigned char *buffer, int n)
 {
-    char text[64];
-    int i;
-    snprintf(text, sizeof text, "Status %d", code);
-    for (i = 0; text[i]; i++)
-        status_text[i] = (unsigned char)text[i];
-    status_text[i] = 0;
-    log_call("u2aGetStatusText(%d) = %s", code, text);
+    snprintf(status_text, sizeof status_text, "Status %d", code);
+    log_call("u2aGetStatusText(%d) = %s", code, status_text);
     return status_text;
 }
 

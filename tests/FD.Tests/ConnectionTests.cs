@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,7 +19,7 @@ namespace FD.Tests
         public void OpenShowsTheAdapterAndWritesTheDefaults()
         {
             Open();
-            Assert.Equal("Serial : STANDIN01    Firmware Version : 2.7,0.1", Get<Label>("label1").Text);
+            Assert.Equal("Serial : STANDIN01    Firmware Version : 2.7.0.1", Get<Label>("label1").Text);
             Assert.True(Get<Button>("btnClose").Enabled && Get<GroupBox>("grpI2C").Enabled && Get<GroupBox>("grpLED").Enabled);
             Assert.True(Get<CheckBox>("ck_hwen").Checked);
             Assert.Equal("1000", Get<TextBox>("txtWaitTime").Text);
@@ -62,6 +63,19 @@ namespace FD.Tests
             Open();
             form.Close();
             Assert.Equal("u2aClose(2)", LastCall());
+        }
+
+        [Fact]
+        public void HandleOneSetsUpI2cAndFailuresReadTheStatusText()
+        {
+            FieldInfo handle = Module.GetType().GetField("_handle", BindingFlags.NonPublic | BindingFlags.Instance);
+            handle.SetValue(Module, 1);
+            Assert.True((bool)Module.GetType().GetMethod("Set8bitI2CParam").Invoke(Module, new object[] { USB2ANY.I2C_Speed._400kHz, USB2ANY.I2C_PullUps.ON }));
+            Assert.Equal("u2aI2C_Control(1, 1, 0, 1)", LastCall());
+            // A failed u2aOpen leaves its status code in the handle.
+            handle.SetValue(Module, -5);
+            Assert.False((bool)Module.GetType().GetMethod("WriteOneByte").Invoke(Module, new object[] { (ushort)0x36, (byte)0x17, (byte)0 }));
+            Assert.Equal("Status -5", Module.GetType().GetProperty("LastError").GetValue(Module));
         }
 
         [Fact]
