@@ -122,7 +122,8 @@ namespace FD
 			btnClose.Enabled = enable;
 			grpI2C.Enabled = enable;
 			grpLED.Enabled = enable;
-			dgvData.Rows.Add(dgvNumRows);
+			if (dgvData.Rows.Count < dgvNumRows)
+				dgvData.Rows.Add(dgvNumRows);
             cbu2aPWMPolarity.SelectedIndex = 0;
 
         }
@@ -399,7 +400,7 @@ namespace FD
 
                     // Resets the form controls and writes 0x01 to register 0x01 as the last step
                     // of connecting.
-                    btn6_Default.PerformClick();
+                    btn6_Default_Click(btn6_Default, EventArgs.Empty);
 					return;
 				}
 			}
@@ -611,13 +612,13 @@ namespace FD
 
 			else
 			{
-				brtnessCode = Convert.ToUInt16(nudMaxBrt.Value - nudMinBrt.Value);
+				brtnessCode = Convert.ToUInt16(Math.Max(1, nudMaxBrt.Value - nudMinBrt.Value));
 				msp430Array[3] = Convert.ToByte(1);			//Ramp Up
 				msp430Array[4] = Convert.ToByte(nudMaxBrt.Value);	//Maximum Brightness
 				msp430Array[5] = Convert.ToByte(nudMinBrt.Value);	//Minimum Brightness
 			}
-			// Per-step delay is ramp time / (brightness span * 64 * multiplier). If the span is 0
-			// this yields infinity.
+			// Per-step delay is ramp time / (brightness span * 64 * multiplier). Equal minimum and
+			// maximum count as a span of 1, so the delay stays finite.
 			dly = rampTimeSelection1 / (brtnessCode * 64 * (multiplier));
 
 			int setupWhile = 0;
@@ -638,8 +639,8 @@ namespace FD
 			// throws if the result is above 65535.
 			ushort ddelay = Convert.ToUInt16(dly / 0.0000005);
 			// Delay used when smoothing is off, scaled by 10 and the slider correction. 980 * 10 *
-			// 0.944 ≈ 9254.
-			ushort ddelay_dither = Convert.ToUInt16(ddelay * 10 * sliderAdjust);
+			// 0.944 ≈ 9254. It is capped at 65535, the most that bytes 8-9 hold.
+			ushort ddelay_dither = Convert.ToUInt16(Math.Min(ddelay * 10 * sliderAdjust, ushort.MaxValue));
 
 			adr_i2c = BitConverter.GetBytes(Convert.ToUInt16(nudAddr.Value));
 

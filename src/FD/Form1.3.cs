@@ -152,6 +152,9 @@ namespace FD
 
 					// using comma as separator 
 					string[] AddrData = line.Split(',');
+					// A blank line or one without a comma holds no write.
+					if (AddrData.Length < 2)
+						continue;
 
 					addr.Add(AddrData[0]);
 					data.Add(AddrData[1]);
@@ -169,7 +172,8 @@ namespace FD
 						{
 							dgvData.Rows[count].Cells["Addr"].Value = AddrData[0];
 							dgvData.Rows[count].Cells["Data"].Value = myreadData.ToString("X");
-                            mString = "Successful";
+                            if (mString != "Unuccessful")
+                                mString = "Successful";
 						}
 						else
 						{
@@ -187,8 +191,7 @@ namespace FD
 					count++;
 				}
 			}
-            // mString only reports the last line's result. An earlier failure is overwritten by a
-            // later success.
+            // mString reports "Unuccessful" if any line failed; a later success does not overwrite it.
             lblLoading.Text = "I2C Write Completed " + mString + "\n                                " ;
 			lblLoading.Update();
 		
@@ -268,12 +271,14 @@ namespace FD
 
         private void ckPWMRamp_CheckedChanged(object sender, System.EventArgs e)
         {
-            // Each call adds another Tick handler, so pwm_test_timer_Tick runs once more per tick
-            // for every time the box has been toggled. This happens on both check and uncheck.
+            // The handler is removed before it is added, so it runs once per tick however often
+            // the box is toggled. Checking starts the timer and unchecking stops it.
+            pwm_test_timer.Tick -= new EventHandler(pwm_test_timer_Tick);
             pwm_test_timer.Tick += new EventHandler(pwm_test_timer_Tick);
             pwm_test_timer.Interval = 500;
-            pwm_test_timer.Enabled = true;
-            pwm_test_timer.Start();
+            pwm_test_timer.Enabled = ckPWMRamp.Checked;
+            if (ckPWMRamp.Checked)
+                pwm_test_timer.Start();
         }
 
 		#endregion
@@ -597,8 +602,9 @@ namespace FD
             {
                 // Every step run starts from 30 % duty.
                 this.PWMDutyCycle = 30;
-                // Adds one more handler each time the box is checked, and unchecking never removes
-                // it. Repeated toggling makes each tick run the handler several times.
+                // The handler is removed before it is added, so each tick runs it once however
+                // often either PWM box has been toggled.
+                pwm_test_timer.Tick -= new EventHandler(pwm_test_timer_Tick);
                 pwm_test_timer.Tick += new EventHandler(pwm_test_timer_Tick);
                 // A 1 ms interval asks for the fastest tick the timer allows. WinForms timers
                 // actually fire at a much coarser rate.

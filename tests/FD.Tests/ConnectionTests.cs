@@ -18,6 +18,7 @@ namespace FD.Tests
         [Fact]
         public void OpenShowsTheAdapterAndWritesTheDefaults()
         {
+            Get<TabControl>("RampDemo").SelectedTab = Get<TabPage>("RampDemo1");
             Open();
             Assert.Equal("Serial : STANDIN01    Firmware Version : 2.7.0.1", Get<Label>("label1").Text);
             Assert.True(Get<Button>("btnClose").Enabled && Get<GroupBox>("grpI2C").Enabled && Get<GroupBox>("grpLED").Enabled);

@@ -40,6 +40,16 @@ namespace FD.Tests
             Set("nudMaxBrt", 100);
             Click("btnStartRamp");
             Assert.StartsWith("u2aSPI_WriteAndRead(2, 14, 00 36 00 00 C8 64 ", LastCall());
+            Set("nudMinBrt", 100);
+            Click("btnStartRamp");
+            Assert.StartsWith("u2aSPI_WriteAndRead(2, 14, 00 36 00 01 64 64 ", LastCall());
+            Set("nudMaxBrt", 101);
+            Choose("comboBox_RampTimeSelect", "96 sec");
+            Click("btnStartRamp");
+            Assert.Equal("u2aSPI_WriteAndRead(2, 14, 00 36 00 01 65 64 0C 00 FF FF 00 00 00 00)", LastCall());
+            Check("ckSmoothing", true);
+            Click("btnStartRamp");
+            Assert.Equal("u2aSPI_WriteAndRead(2, 14, 00 36 00 01 65 64 81 01 D8 5A 00 00 00 00)", LastCall());
         }
 
         [Fact]

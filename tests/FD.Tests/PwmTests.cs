@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FD.Tests
@@ -59,11 +60,16 @@ namespace FD.Tests
         {
             Check("ckPWMRamp", true);
             Assert.Equal(new[] { "300 300", "300 210", "300 30", "300 210", "300 30" }, Ticks(5));
+            Check("ckPWMRamp", false);
+            Assert.False(Get<Timer>("pwm_test_timer").Enabled);
         }
 
         [Fact]
         public void PwmStepRunsFromThirtyPercentUntilUnchecked()
         {
+            // Both boxes drive one timer: after any toggling, each tick still runs the handler once.
+            Check("ckPWMRamp", true);
+            Check("ckPWMRamp", false);
             Check("ckPWMStep", true);
             Assert.Equal(new[] { "300 210", "300 30", "300 210" }, Ticks(3));
             Check("ckPWMStep", false);

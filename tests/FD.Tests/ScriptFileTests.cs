@@ -33,7 +33,7 @@ namespace FD.Tests
                 Assert.Equal(rows[i, 1], grid.Rows[i].Cells["Data"].Value);
             }
             Assert.Equal(new byte[] { 0x06, 0x1F, 0x01 }, new[] { Reg(0x10), Reg(0x17), Reg(0x24) });
-            Load("1B,80");
+            Load("1B,80", "1C", "");
             Assert.Equal("80", grid.Rows[0].Cells["Data"].Value);
             Assert.Equal("   ", grid.Rows[1].Cells["Addr"].Value);
             Assert.Equal("   ", grid.Rows[2].Cells["Data"].Value);
