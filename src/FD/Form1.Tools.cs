@@ -216,11 +216,11 @@ namespace FD
 
 			// Half-period in ticks of a 41.667 ns clock (about 24 MHz). Example: 1 kHz gives
 			// 1/1000/2/41.667e-9, about 12000 ticks.
-			perInt = (int)Math.Round((float)(1 / (float)System.Convert.ToSingle((float)nudu2aPWMFrequency.Value)) / 2 / 41.667E-9);
+			perInt = (int)Math.Round(1 / (float)nudu2aPWMFrequency.Value / 2 / 41.667E-9);
 
 			// onInt is the part of the period left after the duty share. At 25 % of 12000 it is
 			// 12000 - 3000 = 9000, so offInt is 3000.
-			onInt = Convert.ToInt32((decimal)perInt - (nudu2aPWMDutyCycle.Value / 100 * perInt));
+			onInt = Convert.ToInt32(perInt - (nudu2aPWMDutyCycle.Value / 100 * perInt));
 			offInt = perInt - onInt;
 
 			// An off time shorter than 9 ticks that is not zero gets stretched to 9 ticks. A zero
@@ -368,7 +368,7 @@ namespace FD
             rampType = 0;
             // txtWaitTime must hold a whole number that fits in Int16, or the conversion throws. A
             // value of 0 or less also makes setting Interval throw.
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
 			stopcode = Convert.ToInt16(nudHighCode.Value);
 			startcode = Convert.ToInt16(nudLowCode.Value);
 			wait_time = Convert.ToInt16(txtWaitTime.Text);
@@ -412,7 +412,7 @@ namespace FD
             rampType = 1;
             // Same timing rule as ramp up. Here the start and stop codes are swapped so the ramp
             // runs from high to low.
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
 			startcode = Convert.ToInt16(nudHighCode.Value);
 			stopcode = Convert.ToInt16(nudLowCode.Value);
 			wait_time = Convert.ToInt16(txtWaitTime.Text);
@@ -446,7 +446,7 @@ namespace FD
 		private void btnCodeStep_Click(object sender, System.EventArgs e)
 		{
             rampType = 2;
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
 			startcode = Convert.ToInt16(nudHighCode.Value);
 			stopcode = Convert.ToInt16(nudLowCode.Value);
 			wait_time = Convert.ToInt16(txtWaitTime.Text);
@@ -575,7 +575,7 @@ namespace FD
             myData[5] = Convert.ToByte(nudOffTime.Value);//LED-off-Time
             myData[6] = 0x01;//Trigger output after reg write
 
-            if (_usb2any.FlickerWrite(Convert.ToByte(broadcastAddress),myData))
+            if (_usb2any.FlickerWrite(broadcastAddress,myData))
                 Console.WriteLine("Write " + nudOffset.Value + " with  " + nudData.Value);
             else
                 Console.WriteLine("Failed Write !");
@@ -608,7 +608,7 @@ namespace FD
                 pwm_test_timer.Tick += new EventHandler(pwm_test_timer_Tick);
                 // A 1 ms interval asks for the fastest tick the timer allows. WinForms timers
                 // actually fire at a much coarser rate.
-                pwm_test_timer.Interval = (int)1;
+                pwm_test_timer.Interval = 1;
                 pwm_test_timer.Enabled = true;
                 pwm_test_timer.Start();
             }

@@ -289,7 +289,7 @@ namespace FD
         {
             // Half of one PWM period, counted in ticks of 0.041667e-6 s. For 40000 Hz: 1/40000 =
             // 25e-6 s, halved to 12.5e-6 s, divided by 0.041667e-6 gives about 300 ticks.
-            int T2 = (int)Math.Round((1.0f / (float)(float)nudu2aPWMFrequency.Value) / 2.0f / 0.041667e-6);
+            int T2 = (int)Math.Round((1.0f / (float)nudu2aPWMFrequency.Value) / 2.0f / 0.041667e-6);
 
             
             // T1 is the share of T2 not covered by the duty cycle. At 30 % with T2 = 300, T1 =
@@ -578,8 +578,7 @@ namespace FD
 
 			double brtnessCode = 0;
 
-			byte arraySizePlus1 = 14;
-			byte[] msp430Array = new byte[arraySizePlus1];
+			byte[] msp430Array = new byte[14];
 
 
 			byte[] adr_i2c = BitConverter.GetBytes(Convert.ToUInt16(nudAddr.Value));
@@ -646,7 +645,7 @@ namespace FD
 
 			if (ckSmoothing.Checked)
 			{
-				msp430Array[6] = Convert.ToByte(multiplier);
+				msp430Array[6] = multiplier;
 				msp430Array[7] = 1;
 				adr_i2c = BitConverter.GetBytes(ddelay);
 				msp430Array[8] = adr_i2c[0];
@@ -667,8 +666,7 @@ namespace FD
 			}
 
 
-			int nBytes = (int)msp430Array.Length;
-			if (_usb2any.FlickerWrite(Convert.ToByte(nBytes), msp430Array))
+			if (_usb2any.FlickerWrite(Convert.ToByte(msp430Array.Length), msp430Array))
 			{
 				Console.WriteLine("Write " + nudOffset.Value + " with  " + nudData.Value);
 			}
