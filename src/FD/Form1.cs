@@ -105,7 +105,7 @@ namespace FD
 
 		private void btnToggleLED_Click(object sender, System.EventArgs e)
 		{
-			_usb2any.Toogle();
+			_usb2any.Toggle();
 		}
 
 		private void ckbxLEDOn_CheckedChanged(object sender, System.EventArgs e)

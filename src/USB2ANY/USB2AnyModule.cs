@@ -476,7 +476,7 @@ namespace USB2ANY
             }
             return GetErrorText(res);
         }
-        public bool Toogle()
+        public bool Toggle()
         {
             int res = _handle;
             if (_handle > 0)
