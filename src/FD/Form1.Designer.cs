@@ -1996,7 +1996,7 @@ namespace FD
             this.openFile.Location = new System.Drawing.Point(605, 9);
             this.openFile.Size = new System.Drawing.Size(75, 25);
             this.openFile.Text = "Load";
-            this.openFile.Click += new System.EventHandler(this.openFile_Click1);
+            this.openFile.Click += new System.EventHandler(this.openFile_Click);
             // 
             // lblLoading
             // 
@@ -2300,7 +2300,7 @@ namespace FD
             this.ck_hwen.Location = new System.Drawing.Point(10, 72);
             this.ck_hwen.Size = new System.Drawing.Size(80, 22);
             this.ck_hwen.Text = "HWEN";
-            this.ck_hwen.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.ck_hwen.CheckedChanged += new System.EventHandler(this.ck_hwen_CheckedChanged);
             // 
             // tabPage3
             // 
@@ -2493,7 +2493,7 @@ namespace FD
             this.btnRampUp.Location = new System.Drawing.Point(10, 115);
             this.btnRampUp.Size = new System.Drawing.Size(85, 25);
             this.btnRampUp.Text = "Ramp up";
-            this.btnRampUp.Click += new System.EventHandler(this.btnRampUp_Click1);
+            this.btnRampUp.Click += new System.EventHandler(this.btnRampUp_Click);
             // 
             // btnRampDown
             // 

@@ -115,7 +115,7 @@ namespace FD
 		/// <summary>
 		/// Loads the .txt script named in the file name box that holds a sequence of registers and their values. 
 		/// </summary>
-		private void openFile_Click1(object sender, System.EventArgs e)
+		private void openFile_Click(object sender, System.EventArgs e)
 		{
                 // The loop uses <=, so dgvNumRows + 1 rows are cleared. The grid must hold at
                 // least that many rows.
@@ -338,7 +338,7 @@ namespace FD
         /// <summary>
         /// Drives the HWEN pin through GPIO 9
         /// </summary>
-        private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
+        private void ck_hwen_CheckedChanged(object sender, System.EventArgs e)
         {
             // GPIO 9 is configured before each write, so the pin is in the right mode even on the
             // first toggle.
@@ -363,7 +363,7 @@ namespace FD
 		/// Ramp Up
 		/// Starts the ramp up mode on the LM3697
 		/// </summary>
-		private void btnRampUp_Click1(object sender, System.EventArgs e)
+		private void btnRampUp_Click(object sender, System.EventArgs e)
 		{
             rampType = 0;
             // txtWaitTime must hold a whole number that fits in Int16, or the conversion throws. A
