@@ -18,7 +18,6 @@ namespace FD
 
 		private List<I2C_Bytes> ReadBytes = new List<I2C_Bytes>();
 		private List<Rtime_Definition> Ramp_Regs = new List<Rtime_Definition>();
-		private List<Rtime_Definition> generic1 = null;
 		private string myNewLine = Environment.NewLine;
 
 		private USB2ANY.USB2AnyModule _usb2any = new USB2ANY.USB2AnyModule ();
@@ -521,9 +520,9 @@ namespace FD
 		{
 			if (comboBox_RampTimeSelect.SelectedIndex != -1)
 			{
-				// Combo items were added from generic1 in the same order, so SelectedIndex maps
+				// Combo items were added from Ramp_Regs in the same order, so SelectedIndex maps
 				// directly to the list entry.
-				Rtime_Definition RD = generic1[comboBox_RampTimeSelect.SelectedIndex];
+				Rtime_Definition RD = Ramp_Regs[comboBox_RampTimeSelect.SelectedIndex];
 				lbl_RampTime1.Text = RD.RampTimeValue1;
 				lbl_RampTime2.Text = RD.RampTimeValue2;
 			}
@@ -551,10 +550,8 @@ namespace FD
             Ramp_Regs.Add(new Rtime_Definition("64", "8", "64 sec"));
             Ramp_Regs.Add(new Rtime_Definition("96", "12", "96 sec"));
 
-            generic1 = Ramp_Regs;
-
             comboBox_RampTimeSelect.Items.Clear();
-            foreach (var rtime in generic1)
+            foreach (var rtime in Ramp_Regs)
                 comboBox_RampTimeSelect.Items.Add(rtime.RampTimeText);
             // Setting the index fires the change handler, which fills the ramp-time labels with
             // "16" and "4".
@@ -733,7 +730,7 @@ namespace FD
 		{
 			if (comboBox_RampTimeSelect.SelectedIndex != -1)
 			{
-				Rtime_Definition RD = generic1[comboBox_RampTimeSelect.SelectedIndex];
+				Rtime_Definition RD = Ramp_Regs[comboBox_RampTimeSelect.SelectedIndex];
 				lbl_RampTime1.Text = RD.RampTimeValue1;
 				lbl_RampTime2.Text = RD.RampTimeValue2;
 			}
